@@ -21,12 +21,13 @@ public static class Program
             Console.Error.WriteLine("usage: <screen> <control id> <event name> <tab name> <screen xml file>");
             return 2;
         }
-        string[] screens = typeof(IlboScreenAdapter).Assembly.GetTypes()
+        Type[] screens = typeof(IlboScreenAdapter).Assembly.GetTypes()
             .Where(type => type.Namespace == "EventTaskScreens" && typeof(IILBO).IsAssignableFrom(type))
-            .Select(type => type.Name).OrderBy(name => name).ToArray();
-        if (!screens.Contains(args[0]))
+            .OrderBy(type => type.Name).ToArray();
+        Type screenType = screens.FirstOrDefault(type => type.Name == args[0]);
+        if (screenType == null)
         {
-            Console.Error.WriteLine("unknown screen '" + args[0] + "'; the screens are: " + string.Join(", ", screens));
+            Console.Error.WriteLine("unknown screen '" + args[0] + "'; the screens are: " + string.Join(", ", screens.Select(type => type.Name)));
             return 1;
         }
         string control = args[1], eventName = args[2], tab = args[3];
@@ -40,7 +41,7 @@ public static class Program
         http.Session["SessionManager"] = manager;
         HttpContext.Current = http;
 
-        var page = (IILBO)Activator.CreateInstance(typeof(IlboScreenAdapter).Assembly.GetType("EventTaskScreens." + args[0]));
+        var page = (IILBO)Activator.CreateInstance(screenType);
         var callOut = (IIlboCallOut)page;
         IContext context = (IContext)page;
         var items = new Dictionary<string, object> { { "ScreenName", args[0] } };
@@ -63,7 +64,6 @@ public static class Program
         IMessage message = manager.GetMessageObject();
         IScreenObjectLauncher launcher = null;
         IDataBroker broker = null;
-        bool serviceResult = true;
         string url;
         Report("PreProcess1", page.PreProcess1());
         page.UpdateScreenData(tab, document.DocumentElement);
@@ -72,7 +72,8 @@ public static class Program
         Report("PerformTask_Start", callOut.PerformTask_Start(control, eventName, "", out url, ref items), url);
         Report("PerformTask_After_Context", callOut.PerformTask_After_Context(control, eventName, "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker), url);
         Report("PerformTask_Before_ExecuteService", callOut.PerformTask_Before_ExecuteService(control, eventName, "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker), url);
-        Report("PerformTask", serviceResult = page.PerformTask(control, eventName, "", out url), url);
+        bool serviceResult = page.PerformTask(control, eventName, "", out url);
+        Report("PerformTask", serviceResult, url);
         Report("PerformTask_After_ExecuteService", callOut.PerformTask_After_ExecuteService(control, eventName, "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
         Report("PerformTask_End", callOut.PerformTask_End(control, eventName, "", out url, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
         Report("PreProcess3", page.PreProcess3());
