@@ -32,7 +32,15 @@ public static class Program
         }
         string control = args[1], eventName = args[2], tab = args[3];
         var document = new XmlDocument();
-        document.Load(args[4]);
+        try
+        {
+            document.Load(args[4]);
+        }
+        catch (Exception e) when (e is IOException || e is XmlException || e is UnauthorizedAccessException)
+        {
+            Console.Error.WriteLine("cannot read the screen xml file '" + args[4] + "': " + e.Message);
+            return 1;
+        }
 
         ISessionManager manager = new SessionManager();
         var http = new HttpContext(new HttpRequest("", "http://localhost/" + args[0], ""), new HttpResponse(new StringWriter()));
