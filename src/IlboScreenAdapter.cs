@@ -28,9 +28,7 @@ namespace EventTaskScreens
             {
                 // A null control tells the host that this page supplies no control of its own for
                 // the id.
-                Ramco.VW.RT.Web.Controls.IControl theControl = null; //by default all controls are Null
-
-                return theControl;
+                return null;
             }
 
             catch (Exception exx)
@@ -55,9 +53,7 @@ namespace EventTaskScreens
             try
             {
                 // An empty string is returned as the value for every link, item and instance.
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
 
             catch (Exception exx)
@@ -134,9 +130,7 @@ namespace EventTaskScreens
             try
             {
                 // Null tells the host that no global variable is provided.
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-
-                return globalVariable;
+                return null;
             }
 
             catch (Exception exx)
@@ -190,9 +184,7 @@ namespace EventTaskScreens
             {
                 // One instance is reported for every link and data item, whatever the arguments
                 // are.
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
 
             catch (Exception exx)
@@ -346,9 +338,7 @@ namespace EventTaskScreens
             try
             {
                 // An empty display URL is returned for every instance name.
-                string sdisplayURL = "";
-
-                return sdisplayURL;
+                return "";
             }
 
             catch (Exception exx)
@@ -1044,9 +1034,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null; //by default all controls are Null
-
-                return theControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1059,9 +1047,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null; //by default all controls are Null
-
-                return theControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1077,11 +1063,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null;
-
-
-
-                return theControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1094,11 +1076,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null;
-
-
-
-                return theControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1114,11 +1092,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null;
-
-
-
-                return theControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -1132,11 +1106,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl theControl = null;
-
-
-
-                return theControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -1155,9 +1125,7 @@ namespace EventTaskScreens
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1170,9 +1138,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1185,9 +1151,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1200,9 +1164,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1215,9 +1177,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -1230,9 +1190,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strResult = "";
-
-                return strResult;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -1247,9 +1205,7 @@ namespace EventTaskScreens
             {
                 // One instance is reported for every link and data item, matching
                 // GetDataItemInstances.
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1262,9 +1218,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1277,9 +1231,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1292,9 +1244,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1307,9 +1257,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1322,9 +1270,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long lretVal = 1;
-
-                return lretVal;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1428,9 +1374,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1443,9 +1387,7 @@ namespace EventTaskScreens
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable globalVariable = null;
-
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2426,9 +2368,7 @@ namespace EventTaskScreens
             try
             {
                 // An empty URL is returned for every tab name.
-                string sdisplayURL = "";
-
-                return sdisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2441,9 +2381,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sdisplayURL = "";
-
-                return sdisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2456,9 +2394,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sdisplayURL = "";
-
-                return sdisplayURL;
+                return "";
             }
             catch (Exception exx)
             {

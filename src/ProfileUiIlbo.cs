@@ -285,11 +285,9 @@ namespace EventTaskScreens
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sFlag = "";
-
             try
             {
-                return sFlag;
+                return "";
             }
 
             catch (Exception ex)

@@ -22,8 +22,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 		// A null result leaves the control lookup to the framework.
-		Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-		return returnValue;
+		return null;
 		}
 		catch(Exception ex)
 		{
@@ -45,8 +44,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// An empty string is the neutral value for every data item and instance.
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -111,8 +109,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// A null result means this class supplies no global variable.
-			Ramco.VW.RT.Web.Controls.IGlobalVariable returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -163,8 +160,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		{
 			// The default of one instance tells the framework that each data item has a single
 			// value.
-			long returnValue=1;
-			return returnValue;
+			return 1;
 		}
 		catch(Exception ex)
 		{
@@ -182,8 +178,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// Returning true lets the pre-process step go ahead.
-			bool returnValue=true;
-			return returnValue;
+			return true;
 		}
 		catch(Exception ex)
 		{
@@ -200,8 +195,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// Returning true lets the pre-process step go ahead.
-			bool returnValue=true;
-			return returnValue;
+			return true;
 		}
 		catch(Exception ex)
 		{
@@ -218,8 +212,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// Returning true lets the pre-process step go ahead.
-			bool returnValue=true;
-			return returnValue;
+			return true;
 		}
 		catch(Exception ex)
 		{
@@ -291,8 +284,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		try
 		{
 			// An empty string means this class gives no custom display URL for the tab.
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -331,8 +323,7 @@ public class ScreenTaskHandler: IILBO, IContext, IIlboCallOut
 		{
 			// This returns the boxed bool true for every context name. Nothing is stored by
 			// SetContextValue, so no earlier value is read back.
-			bool returnValue=true;
-			return returnValue;
+			return true;
 		}
 		catch(Exception ex)
 		{
@@ -840,8 +831,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string,
 		try
 		{
 			// A null from this hook leaves the control lookup to the standard code.
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -857,8 +847,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContex
 {
 		try
 		{
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -876,8 +865,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, o
 {
 		try
 		{
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -893,8 +881,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextI
 {
 		try
 		{
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -913,8 +900,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<strin
 		try
 		{
 			// A null from the error hook gives no replacement control.
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -930,8 +916,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htCont
 {
 		try
 		{
-			Ramco.VW.RT.Web.Controls.IControl returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -950,8 +935,7 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
 		try
 		{
 			// An empty string is the neutral value from this hook.
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -967,8 +951,7 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
 {
 		try
 		{
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -986,8 +969,7 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
 {
 		try
 		{
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -1003,8 +985,7 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
 {
 		try
 		{
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -1023,8 +1004,7 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
 		try
 		{
 			// The error hook returns an empty string as its neutral value.
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -1040,8 +1020,7 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
 {
 		try
 		{
-			string returnValue="";
-			return returnValue;
+			return "";
 		}
 		catch(Exception ex)
 		{
@@ -1060,8 +1039,7 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 	try
 	{
 	// One instance is the neutral count, matching GetDataItemInstances.
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1077,8 +1055,7 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 {
 	try
 	{
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1096,8 +1073,7 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 {
 	try
 	{
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1113,8 +1089,7 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 {
 	try
 	{
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1133,8 +1108,7 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	try
 	{
 	// The error hook also returns one instance.
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1150,8 +1124,7 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 {
 	try
 	{
-	long returnValue=1;
-	return returnValue;
+	return 1;
 	}
 	catch(Exception ex)
 	{
@@ -1277,8 +1250,7 @@ public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable
 		{
 			// This overload differs from the interface method only by its ref parameters. It
 			// returns null as well.
-			Ramco.VW.RT.Web.Controls.IGlobalVariable returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -1294,8 +1266,7 @@ public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable
 {
 		try
 		{
-			Ramco.VW.RT.Web.Controls.IGlobalVariable returnValue=null;
-			return returnValue;
+			return null;
 		}
 		catch(Exception ex)
 		{
@@ -1682,8 +1653,7 @@ public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
 	try
 	{
 		// Returning true lets PreProcess1 go on.
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1699,8 +1669,7 @@ public bool PreProcess1_Start(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1718,8 +1687,7 @@ public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1735,8 +1703,7 @@ public bool PreProcess1_End(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1755,8 +1722,7 @@ public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 	try
 	{
 		// The error hook returns true and leaves ex unchanged.
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -1772,8 +1738,7 @@ public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -1791,8 +1756,7 @@ public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1808,8 +1772,7 @@ public bool PreProcess2_Start(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1829,8 +1792,7 @@ public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htCo
 	{
 		// Returning true lets PreProcess2 go on after its service call. Errors here are logged
 		// with PreProcess1's code and name.
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1846,8 +1808,7 @@ public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1865,8 +1826,7 @@ public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1882,8 +1842,7 @@ public bool PreProcess2_End(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1901,8 +1860,7 @@ public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -1918,8 +1876,7 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -1937,8 +1894,7 @@ public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1954,8 +1910,7 @@ public bool PreProcess3_Start(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1975,8 +1930,7 @@ public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htCo
 	{
 		// Returning true lets PreProcess3 go on after its service call. Errors here are logged
 		// with PreProcess1's code and name.
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -1992,8 +1946,7 @@ public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -2011,8 +1964,7 @@ public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -2028,8 +1980,7 @@ public bool PreProcess3_End(ref Hashtable htContextItems)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex)
 	{
@@ -2047,8 +1998,7 @@ public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -2064,8 +2014,7 @@ public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 {
 	try
 	{
-		bool returnValue=true;
-		return returnValue;
+		return true;
 	}
 	catch(Exception ex1)
 	{
@@ -2084,8 +2033,7 @@ public object GetContextValue_Start(ref string sContextName, ref Dictionary<stri
 	try
 	{
 		// This hook returns null, not the true that the GetContextValue interface method returns.
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex)
 	{
@@ -2101,8 +2049,7 @@ public object GetContextValue_Start(ref string sContextName, ref Hashtable htCon
 {
 	try
 	{
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex)
 	{
@@ -2120,8 +2067,7 @@ public object GetContextValue_End(ref string sContextName, ref Dictionary<string
 {
 	try
 	{
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex)
 	{
@@ -2137,8 +2083,7 @@ public object GetContextValue_End(ref string sContextName, ref Hashtable htConte
 {
 	try
 	{
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex)
 	{
@@ -2156,8 +2101,7 @@ public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<st
 {
 	try
 	{
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex1)
 	{
@@ -2173,8 +2117,7 @@ public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htC
 {
 	try
 	{
-		object returnValue=null;
-		return returnValue;
+		return null;
 	}
 	catch(Exception ex1)
 	{
@@ -2455,8 +2398,7 @@ public string GetDisplayURL_Start(ref string sTabName)
 	try
 	{
 		// An empty string means no custom display URL.
-		string returnValue="";
-		return returnValue;
+		return "";
 	}
 	catch(Exception ex)
 	{
@@ -2474,8 +2416,7 @@ public string GetDisplayURL_End(ref string sTabName)
 {
 	try
 	{
-		string returnValue="";
-		return returnValue;
+		return "";
 	}
 	catch(Exception ex)
 	{
@@ -2493,8 +2434,7 @@ public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
 {
 	try
 	{
-		string returnValue="";
-		return returnValue;
+		return "";
 	}
 	catch(Exception ex1)
 	{

@@ -27,13 +27,11 @@ namespace EventTaskScreens
         {
             try
             {
-                // default(IControl) is null, so callers always receive null from this hook and
-                // must treat null as "no control supplied here".
-                IControl IControlObj = default(IControl);
-
+                // Callers always receive null from this hook and must treat null as "no control
+                // supplied here".
                 // Returning null means the framework falls back to its own lookup, or gets
                 // nothing, for every sControlID.
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -58,8 +56,7 @@ namespace EventTaskScreens
             {
                 // Empty string, not null, so callers can compare or concatenate the result without
                 // a null check.
-                string sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -115,8 +112,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IVariableObj = default(IGlobalVariable);
-                return IVariableObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -729,8 +725,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -743,8 +738,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -760,8 +754,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -774,8 +767,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -791,8 +783,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -805,8 +796,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl IControlObj = default(IControl);
-                return IControlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -823,8 +813,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -837,8 +826,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -854,8 +842,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -868,8 +855,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -885,8 +871,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -899,8 +884,7 @@ namespace EventTaskScreens
         {
             try
             {
-                String sKeyValue = "";
-                return sKeyValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1086,8 +1070,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IVariableObj = default(IGlobalVariable);
-                return IVariableObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1100,8 +1083,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IVariableObj = default(IGlobalVariable);
-                return IVariableObj;
+                return null;
             }
             catch (Exception ex)
             {

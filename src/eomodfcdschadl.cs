@@ -27,9 +27,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx)
             {
@@ -51,9 +49,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -99,10 +95,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IGv_local = null;
-
-
-                return IGv_local;
+                return null;
 
             }
             catch (Exception exx)
@@ -128,10 +121,7 @@ namespace EventTaskScreens
             {
                 // true lets the task go on. The same value is returned for every control and
                 // event.
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -156,10 +146,7 @@ namespace EventTaskScreens
             try
             {
                 // 1, not 0: the neutral count is a single instance.
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -294,10 +281,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sDisplayURL_local = "";
-
-
-                return sDisplayURL_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -338,10 +322,7 @@ namespace EventTaskScreens
         {
             try
             {
-                object objContextValue_local = true;
-
-
-                return objContextValue_local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -802,9 +783,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx)
             {
@@ -819,9 +798,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx)
             {
@@ -836,9 +813,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx)
             {
@@ -853,9 +828,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx)
             {
@@ -874,9 +847,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -891,9 +862,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IControl oCtrl_local = null;
-
-                return oCtrl_local;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -913,9 +882,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -930,9 +897,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -947,9 +912,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -964,9 +927,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -981,9 +942,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -998,9 +957,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string strDataItemValue_local = "";
-
-                return strDataItemValue_local;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -1019,10 +976,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1037,10 +991,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1055,10 +1006,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1073,10 +1021,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1091,10 +1036,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1109,10 +1051,7 @@ namespace EventTaskScreens
         {
             try
             {
-                long nInstances_local = 1;
-
-
-                return nInstances_local;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1221,10 +1160,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IGv_local = null;
-
-
-                return IGv_local;
+                return null;
 
             }
             catch (Exception exx)
@@ -1241,10 +1177,7 @@ namespace EventTaskScreens
         {
             try
             {
-                IGlobalVariable IGv_local = null;
-
-
-                return IGv_local;
+                return null;
 
             }
             catch (Exception exx)
@@ -1268,10 +1201,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1294,10 +1224,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1318,10 +1245,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1342,10 +1266,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1366,10 +1287,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1390,10 +1308,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1418,10 +1333,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1442,10 +1354,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1466,10 +1375,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1490,10 +1396,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1519,10 +1422,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1543,10 +1443,7 @@ namespace EventTaskScreens
 
             try
             {
-                bool b_Local = true;
-
-
-                return b_Local;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2401,10 +2298,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sDisplayURL_local = "";
-
-
-                return sDisplayURL_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2422,10 +2316,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sDisplayURL_local = "";
-
-
-                return sDisplayURL_local;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2443,10 +2334,7 @@ namespace EventTaskScreens
         {
             try
             {
-                string sDisplayURL_local = "";
-
-
-                return sDisplayURL_local;
+                return "";
             }
             catch (Exception exx)
             {
