@@ -2249,9 +2249,7 @@ namespace EventTaskScreens
 
                 IMessage IMsg = SManager.GetMessageObject();
 
-                // The last argument is the text "5". Convert.ToInt16(5).ToString() gives the same
-                // string as the literal, so every message from this class carries that same value.
-                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, Convert.ToInt16(5).ToString());
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 #endregion
 
             }
